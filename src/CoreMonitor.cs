@@ -12,7 +12,8 @@ namespace RalvoRix.CC01
         ArrayList color = new ArrayList();
         /// <summary>
         /// Keeps the polling loop alive; nothing shown ever clears it, so the loop runs until the
-        /// method returns.
+        /// method returns or, the thread being a background thread, until the program ends when
+        /// the window closes.
         /// </summary>
         bool Flag = true; //用于控制更新线程
         /// <summary>
@@ -40,6 +41,7 @@ namespace RalvoRix.CC01
                 // Polling runs on a separate thread so server calls do not block the form; it
                 // idles until Start is pressed.
                 System.Threading.Thread thread = new Thread(new ThreadStart(this.monitorInfoUpdate));
+                thread.IsBackground = true;
                 thread.Start(); //启动线程
             }
             catch (System.Exception err)
