@@ -14,27 +14,10 @@ namespace RalvoRix.CC01
 		private Label lbl_used;
 		private Label lbl_available;
 
-		/// <summary> 
-		/// 必需的设计器变量。
-		/// </summary>
-		private System.ComponentModel.IContainer components = null;
-
 		public DiskInfo()
 		{
 			// 该调用是 Windows.Forms 窗体设计器所必需的。
 			InitializeComponent();
-		}
-
-		/// <summary> 
-		/// 清理所有正在使用的资源。
-		/// </summary>
-		protected override void Dispose( bool disposing )
-		{
-			if (disposing && (components != null))
-			{
-				components.Dispose();
-			}
-			base.Dispose( disposing );
 		}
 
 		#region 组件设计器生成的代码

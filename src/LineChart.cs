@@ -12,32 +12,12 @@ namespace RalvoRix.CC01
 	[System.ComponentModel.ToolboxItem(true)]
 	public class LineChart : System.Windows.Forms.UserControl
 	{
-		/// <summary> 
-		/// 必需的设计器变量。
-		/// </summary>
-		private System.ComponentModel.IContainer components = null;
-
 		public LineChart()
 		{
 			// 该调用是 Windows.Forms 窗体设计器所必需的。
 			InitializeComponent();
 
 			this.SetStyle(ControlStyles.DoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
-		}
-
-		/// <summary> 
-		/// 清理所有正在使用的资源。
-		/// </summary>
-		protected override void Dispose( bool disposing )
-		{
-			if( disposing )
-			{
-				if(components != null)
-				{
-					components.Dispose();
-				}
-			}
-			base.Dispose( disposing );
 		}
 
 		#region 组件设计器生成的代码

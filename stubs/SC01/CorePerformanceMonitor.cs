@@ -63,6 +63,9 @@ namespace RalvoRix.SC01
 
                 Process process = Process.GetCurrentProcess();
                 long workingMb = process.WorkingSet64 / (1024 * 1024);
+                long userMs = (long)process.UserProcessorTime.TotalMilliseconds;
+                long totalMs = (long)process.TotalProcessorTime.TotalMilliseconds;
+                process.Dispose();
                 Hashtable runtime = new Hashtable();
                 runtime["jvmMaxMemory"] = totalMb;
                 runtime["jvmTotalMemory"] = workingMb;
@@ -97,8 +100,8 @@ namespace RalvoRix.SC01
                 Hashtable threads = new Hashtable();
                 threads["activeThrdCount"] = tasks.Length;
                 threads["peakThrdCount"] = peak;
-                threads["currentThrdUserTime"] = (long)process.UserProcessorTime.TotalMilliseconds;
-                threads["currentThrdTime"] = (long)process.TotalProcessorTime.TotalMilliseconds;
+                threads["currentThrdUserTime"] = userMs;
+                threads["currentThrdTime"] = totalMs;
 
                 int sqlCount = 0;
                 foreach (KeyValuePair<string, List<string>> component in ServerSettings.Components)
