@@ -17,7 +17,7 @@ namespace RalvoRix.CC01
 			// 该调用是 Windows.Forms 窗体设计器所必需的。
 			InitializeComponent();
 
-			this.SetStyle(ControlStyles.DoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
+			this.SetStyle(ControlStyles.DoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
 		}
 
 		#region 组件设计器生成的代码
@@ -33,7 +33,6 @@ namespace RalvoRix.CC01
 			this.Name = "LineChart";
 			this.Size = new System.Drawing.Size(146, 146);
 			this.Paint += new System.Windows.Forms.PaintEventHandler(this.LineChart_Paint);
-			this.Resize += new System.EventHandler(this.LineChart_Resize);
 			this.ResumeLayout(false);
 
 		}
@@ -96,11 +95,6 @@ namespace RalvoRix.CC01
 				g.DrawLines(linePen, points);
 				linePen.Dispose();
 			}
-		}
-
-		private void LineChart_Resize(object sender, System.EventArgs e)
-		{
-			this.Invalidate();
 		}
 
 		/// <summary>
