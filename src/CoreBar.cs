@@ -98,8 +98,8 @@ namespace RalvoRix.CC01
         {
             //画矩形
             Graphics gp = this.CreateGraphics();
-            Pen p1=new Pen(new SolidBrush(this.BarColor));
-            Pen p2 = new Pen(new SolidBrush(this.PercentColor));
+            Pen p1=new Pen(this.BarColor);
+            Pen p2 = new Pen(this.PercentColor);
             gp.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
             // The body runs from the middle of the top ellipse to the middle of the bottom one,
             // hence the half-height offset and reduced height.
@@ -114,32 +114,35 @@ namespace RalvoRix.CC01
             
 
             //虚拟值
-            double val = (this.Height + this.EllipseHeight) * ((double)this.Value / (double)this.Maximum);
+            double val = this.EllipseHeight + (this.Height - this.EllipseHeight) * ((double)this.Value / (double)this.Maximum);
             
             //实际上是位置
             int p=this.Height - (int)val;
-            // The fill scale spans Height plus one ellipse height. Example: Height 100,
-            // EllipseHeight 18, Value 20 of 100 gives val 23.6 and p 77. Values near Maximum push
-            // p below zero, so it is clamped to keep the fill cap inside the control.
+            // The fill cap's top runs from Height - EllipseHeight at Value 0 up to 0 at Maximum, so
+            // the column between the caps' middles is in proportion. Example: Height 100,
+            // EllipseHeight 18, Value 20 of 100 gives val 34.4 and p 66. A Value above Maximum
+            // pushes p below zero, so it is clamped to keep the fill cap inside the control.
             if (p < 0)
                 p = 0;
 
             System.Drawing.Drawing2D.LinearGradientBrush LinearBrush2 = new System.Drawing.Drawing2D.LinearGradientBrush(new System.Drawing.Point(0, 0), new System.Drawing.Point(this.Width, 0), this.PercentColor, Color.FromArgb(100, Color.White));
             LinearBrush2.SetSigmaBellShape(0.5f);
             int h = this.Height - p-EllipseHeight;
-            // With the example above h is 5, a 5-pixel column from y 86 under a cap at y 77; with
-            // Value 0 h is -18 and only the bottom cap is drawn.
+            // With the example above h is 16, a 16-pixel column from y 75 under a cap at y 66; with
+            // Value 0 h is 0 and the fill cap lies on the bottom cap.
             if (h >= 0)
             {
                 Rectangle r2 = new Rectangle(0, p + EllipseHeight/2, this.Width, h);
                 gp.FillRectangle(LinearBrush2, r2);
 
                 Rectangle r3 = new Rectangle(0, p, this.Width, this.EllipseHeight);
+                LinearBrush2.Dispose();
                 LinearBrush2 = new System.Drawing.Drawing2D.LinearGradientBrush(new System.Drawing.Point(0, 0), new System.Drawing.Point(this.Width, 0), this.PercentColor, Color.FromArgb(100, Color.White));
                 LinearBrush2.SetSigmaBellShape(0.5f);
                 gp.DrawEllipse(p2, r3);
                 SolidBrush s = new SolidBrush(this.PercentColor);
                 gp.FillEllipse(s, r3);
+                s.Dispose();
             }
            
                 // The bottom cap is always drawn, whether or not there is a fill column.
@@ -153,9 +156,17 @@ namespace RalvoRix.CC01
             
 
             gp.DrawEllipse(p1, r);
+            LinearBrush.Dispose();
              LinearBrush = new System.Drawing.Drawing2D.LinearGradientBrush(r, this.BarColor, Color.FromArgb(100, Color.White), System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
             
             gp.FillEllipse(LinearBrush, r);
+
+            LinearBrush.Dispose();
+            LinearBrush2.Dispose();
+            gs.Dispose();
+            p1.Dispose();
+            p2.Dispose();
+            gp.Dispose();
         }
 
     }

@@ -22,9 +22,11 @@ namespace RalvoRix.CC01
 			// 该调用是 Windows.Forms 窗体设计器所必需的。
             InitializeComponent();
 
-            // Paints once here so the empty grid shows before the first value arrives.
+            // The empty grid shows from the first paint, before the first value arrives. Being double
+            // buffered, the control draws only in its Paint handler, on the buffer it is given;
+            // elsewhere it asks for a paint.
             this.SetStyle(ControlStyles.DoubleBuffer,true);
-            paintRectangle();
+            this.Invalidate();
 
 		}
 
@@ -81,7 +83,7 @@ namespace RalvoRix.CC01
 	
 		private void RectChart_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{	
-			paintRectangle();
+			paintRectangle(e.Graphics);
 		}
 
 	
@@ -89,13 +91,13 @@ namespace RalvoRix.CC01
         /// Clears the whole control, then draws every row in GridColor and the lit rows in
         /// LineColor over them.
         /// </summary>
-        private void paintRectangle()
+        private void paintRectangle(Graphics g)
         {
             int m_Width = this.Width;
             int m_Height = this.Height;
 
-            Graphics g = this.CreateGraphics();
-            g.FillRectangle(new SolidBrush(this.BackColor), 0, 0,
+            using (SolidBrush back = new SolidBrush(this.BackColor))
+                g.FillRectangle(back, 0, 0,
                              m_Width, m_Height);
 
             int m_TimeLineCount = 50;
@@ -156,7 +158,10 @@ namespace RalvoRix.CC01
 
                 (m_Width / 2) - 8, (9 * m_Height / 10) + 3);
 
-            g.Dispose();
+            sd_line.Dispose();
+            sd_line2.Dispose();
+            sf.Dispose();
+            titleFont.Dispose();
 
         }
 
@@ -164,7 +169,7 @@ namespace RalvoRix.CC01
         {
             this.m_GridStartPos = 0;
             this.aList.Clear();
-            paintRectangle();
+            this.Invalidate();
         }
 
         /// <summary>
@@ -178,7 +183,7 @@ namespace RalvoRix.CC01
             this.newCpuUsed = cpuValue / 2;
             if (this.newCpuUsed != this.oldCpuUsed )
             {
-                paintRectangle();
+                this.Invalidate();
                 this.oldCpuUsed = this.newCpuUsed;
             }
         }
@@ -280,7 +285,7 @@ namespace RalvoRix.CC01
         /// </summary>
         private void RectChart_Resize(object sender, System.EventArgs e)
         {
-            paintRectangle();
+            this.Invalidate();
         }
 
 	}

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Diagnostics;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -46,6 +47,15 @@ namespace RalvoRix.CC01.Tests
         static Label Value(Control form, string control, int n)
         {
             return Find<Label>(Find<Control>(form, control), "lbl_value" + n);
+        }
+
+        /// <summary>The control as it stands on the screen.</summary>
+        static Bitmap Shot(Control control)
+        {
+            Bitmap shot = new Bitmap(control.Width, control.Height);
+            using (Graphics g = Graphics.FromImage(shot))
+                g.CopyFromScreen(control.PointToScreen(Point.Empty), Point.Empty, control.Size);
+            return shot;
         }
 
         static CoreMonitor ShowMonitor()
@@ -129,6 +139,13 @@ namespace RalvoRix.CC01.Tests
                 Assert.Equal(pool[0], Value(form, "frmConnectionState1", 1).Text);
                 Assert.Equal(pool[3], Value(form, "frmConnectionState1", 4).Text);
 
+                // A repaint keeps the CPU chart's lit rows: the bottom one is always lit.
+                RecChart chart = Find<RecChart>(form, "recChart1");
+                chart.Refresh();
+                Pump(200);
+                using (Bitmap shot = Shot(chart))
+                    Assert.Equal(chart.LineColor.ToArgb(), shot.GetPixel(chart.Width / 4 + 2, 9 * chart.Height / 10 - 1).ToArgb());
+
                 Press(form, "End");
                 Pump(2500);
                 string stoppedCpuTime = cpuTime.Text;
@@ -182,6 +199,16 @@ namespace RalvoRix.CC01.Tests
                     Assert.Equal((int)Math.Round((double)disk[1]), bar.Maximum);
                     Assert.Equal((int)Math.Round((double)disk[2]), bar.Value);
                 }
+
+                // The fill is in proportion: a tenth lifts its top cap a tenth of the way up the body.
+                DiskInfo first = (DiskInfo)table.Controls[0];
+                first.Maximum = 100;
+                first.Value = 10;
+                first.PercentColor = Color.Red;
+                Pump(200);
+                CoreBar cylinder = Find<CoreBar>(first, "coreBar1");
+                using (Bitmap shot = Shot(cylinder))
+                    Assert.Equal(Color.Red.ToArgb(), shot.GetPixel(cylinder.Width / 2, cylinder.Height - 14 - (cylinder.Height - 18) / 10).ToArgb());
             }
         }
 
