@@ -11,9 +11,8 @@ namespace RalvoRix.CC01
     {
         ArrayList color = new ArrayList();
         /// <summary>
-        /// Keeps the polling loop alive; nothing shown ever clears it, so the loop runs until the
-        /// method returns or, the thread being a background thread, until the program ends when
-        /// the window closes.
+        /// Keeps the polling loop alive; nothing shown ever clears it, so the loop runs, the thread
+        /// being a background thread, until the program ends when the window closes.
         /// </summary>
         bool Flag = true; //用于控制更新线程
         /// <summary>
@@ -152,19 +151,18 @@ namespace RalvoRix.CC01
                     if (FlagRun)
                     {
                         // No delay follows a successful poll, so while FlagRun is true the next
-                        // request is sent as soon as this one returns; the one-second sleep below
-                        // only applies while monitoring is stopped.
+                        // request is sent as soon as this one returns; the one-second sleeps only
+                        // apply after a failed call or while monitoring is stopped.
                         CoreClientParam ccp = new CoreClientParam();
                         ccp.ServerName = "RalvoRix.SC01.CorePerformanceMonitor";
                         ccp.MethodName = "getMonitorInfo";
                         ccp.ServerParams = null;
                         ccp = ExecuteNonQuery(ccp, CoreInvokeType.LocalInvoke);
-                        // A non-zero return code ends the method and with it the polling thread,
-                        // so after a server error no further updates arrive until the form is
-                        // opened again.
+                        // After a non-zero return code the next poll follows a second later.
                         if (ccp.ReturnCode != 0)
                         {
-                            return;
+                            System.Threading.Thread.Sleep(1000);
+                            continue;
                         }
                         ArrayList info = ccp.ReturnObject as ArrayList;
                         if (info == null) continue;
@@ -197,7 +195,8 @@ namespace RalvoRix.CC01
                         string result = "";
                         if (cc.ReturnCode != 0)
                         {
-                            return;
+                            System.Threading.Thread.Sleep(1000);
+                            continue;
                         }
                         result = cc.ReturnObject.ToString();
                         ConnUpdate(result);
@@ -357,8 +356,8 @@ namespace RalvoRix.CC01
                 // The cast truncates, so 37.9 shows as 37 in the text while the chart gets the
                 // full value scaled to 0..1 (0.379).
                 int cpu = (int)cpuInfo;
-                // lineChart1 is added to directly from the polling thread, without the BeginInvoke
-                // marshalling the other controls use.
+                // lineChart1 is added to directly from the polling thread: LineChart.Add locks its
+                // points and posts its own repaint, so it needs no BeginInvoke here.
                 this.lineChart1.Add((float)cpuInfo / 100f);
                 systemCpuUpd(al[0].ToString(), al[1].ToString(), al[2].ToString(), cpu.ToString(), "");
             }
@@ -509,6 +508,7 @@ namespace RalvoRix.CC01
             // until closed; polling continues in the background.
             frm.ob = ob;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
 
@@ -541,6 +541,7 @@ namespace RalvoRix.CC01
             frm.StartPosition = FormStartPosition.CenterScreen;
             frm.ob = ob;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         //启动SQL信息监视器
@@ -550,6 +551,7 @@ namespace RalvoRix.CC01
             frm.StartPosition = FormStartPosition.CenterScreen;
             frm.ob = ob;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
 

@@ -146,6 +146,14 @@ namespace RalvoRix.CC01.Tests
                 using (Bitmap shot = Shot(chart))
                     Assert.Equal(chart.LineColor.ToArgb(), shot.GetPixel(chart.Width / 4 + 2, 9 * chart.Height / 10 - 1).ToArgb());
 
+                // A failed server call doesn't end the updates.
+                Hashtable servers = (Hashtable)typeof(FrmBase).GetField("servers", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                lock (servers) servers[typeof(CoreDBUtil)] = new object();
+                Pump(1500);
+                lock (servers) servers.Remove(typeof(CoreDBUtil));
+                string failedCpuTime = cpuTime.Text;
+                WaitUntil(() => cpuTime.Text != failedCpuTime, 10000);
+
                 Press(form, "End");
                 Pump(2500);
                 string stoppedCpuTime = cpuTime.Text;
