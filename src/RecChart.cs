@@ -26,7 +26,6 @@ namespace RalvoRix.CC01
             // buffered, the control draws only in its Paint handler, on the buffer it is given;
             // elsewhere it asks for a paint.
             this.SetStyle(ControlStyles.DoubleBuffer,true);
-            this.Invalidate();
 
 		}
 
