@@ -446,10 +446,10 @@ namespace RalvoRix.CC01
             this.tableLayoutPanel3.ColumnStyles.Clear();
             this.tableLayoutPanel3.ColumnCount = num;
             // num is never below 4 here, so this division cannot be by zero.
-            float wwww = 100 / num;
+            float columnWidth = 100 / num;
             for (int i = 0; i < num; i++)
             {
-                this.tableLayoutPanel3.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, wwww));
+                this.tableLayoutPanel3.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, columnWidth));
             }
 
         }
