@@ -238,9 +238,8 @@ namespace RalvoRix.CC01
                 
                 ConnUpdateDel(minu, total, act, min, wait);
             }
-            catch (Exception ex)
+            catch
             {
-                string exm = ex.ToString();
             }
         }
 
@@ -295,9 +294,8 @@ namespace RalvoRix.CC01
                 float usedMemory = float.Parse(jvmHash["jvmTotalMemory"].ToString()) - float.Parse(jvmHash["jvmFreeMemory"].ToString());
                 this.JvmMemoryInfo(jvmHash["jvmMaxMemory"].ToString(), usedMemory.ToString(), "", "", "");
             }
-            catch (Exception ex)
+            catch
             {
-                string exm = ex.ToString();
             }
         }
 
@@ -324,9 +322,8 @@ namespace RalvoRix.CC01
                 float usedMemory = float.Parse(sysHash["physicUsedMemory"].ToString());
                 SystemMemoryInfo(sysHash["physicTotalMemory"].ToString(), usedMemory.ToString(), "", "", "");
             }
-            catch(Exception ex)
+            catch
             {
-                string exm = ex.ToString();
             }
         }
 
@@ -361,9 +358,8 @@ namespace RalvoRix.CC01
                 this.lineChart1.Add((float)cpuInfo / 100f);
                 systemCpuUpd(al[0].ToString(), al[1].ToString(), al[2].ToString(), cpu.ToString(), "");
             }
-            catch (Exception ex)
+            catch
             {
-                string exm = ex.ToString();
             }
         }
 
@@ -395,9 +391,8 @@ namespace RalvoRix.CC01
                 string usertime = threadHash["currentThrdTime"].ToString();
                 threadUpdateDel(active, actived, peaked, cputime, usertime);
             }
-            catch (Exception ex)
+            catch
             {
-                string exm = ex.ToString();
             }
         }
 
