@@ -104,7 +104,6 @@ namespace RalvoRix.CC01
             // The body runs from the middle of the top ellipse to the middle of the bottom one,
             // hence the half-height offset and reduced height.
             Rectangle r1 = new Rectangle(0, this.EllipseHeight/2, this.Width-1, this.Height-this.EllipseHeight);
-            System.Drawing.Drawing2D.GraphicsPath gs = new System.Drawing.Drawing2D.GraphicsPath();
 
             System.Drawing.Drawing2D.LinearGradientBrush LinearBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new System.Drawing.Point(0, 0), new System.Drawing.Point(this.Width, 0), this.BarColor, Color.FromArgb(100, Color.White));
             // Puts the translucent white at mid-width and the bar color at both edges, giving a
@@ -114,7 +113,7 @@ namespace RalvoRix.CC01
             
 
             //虚拟值
-            double val = this.EllipseHeight + (this.Height - this.EllipseHeight) * ((double)this.Value / (double)this.Maximum);
+            double val = this.EllipseHeight + (this.Height - this.EllipseHeight) * ((double)this.Value / this.Maximum);
             
             //实际上是位置
             int p=this.Height - (int)val;
@@ -136,9 +135,6 @@ namespace RalvoRix.CC01
                 gp.FillRectangle(LinearBrush2, r2);
 
                 Rectangle r3 = new Rectangle(0, p, this.Width, this.EllipseHeight);
-                LinearBrush2.Dispose();
-                LinearBrush2 = new System.Drawing.Drawing2D.LinearGradientBrush(new System.Drawing.Point(0, 0), new System.Drawing.Point(this.Width, 0), this.PercentColor, Color.FromArgb(100, Color.White));
-                LinearBrush2.SetSigmaBellShape(0.5f);
                 gp.DrawEllipse(p2, r3);
                 SolidBrush s = new SolidBrush(this.PercentColor);
                 gp.FillEllipse(s, r3);
@@ -163,7 +159,6 @@ namespace RalvoRix.CC01
 
             LinearBrush.Dispose();
             LinearBrush2.Dispose();
-            gs.Dispose();
             p1.Dispose();
             p2.Dispose();
             gp.Dispose();
