@@ -140,12 +140,12 @@ using System.Windows.Forms;
         public void setPhyMemoryInfo(string str1, string str2,string str3,string str4,string str5)
         {
             lbl_SysTotalMemory.Text = str1 + " M";
-            float memeoryVal = float.Parse(str2);
+            float usedMemory = float.Parse(str2);
 
-            memoryLineChart1.memeoryVal=(int.Parse(str1));
+            memoryLineChart1.totalMemory=int.Parse(str1);
 
 
-            this.memoryLineChart1.Add(memeoryVal);
+            this.memoryLineChart1.Add(usedMemory);
 
             // Math.Round rounds .5 to even: 256 used of 2048 gives 12.5, shown as 12.
             string strProgress = Math.Round((float.Parse(str2) / float.Parse (str1)) * 100).ToString();
@@ -157,12 +157,12 @@ using System.Windows.Forms;
         /// <summary>
         /// Position takes the rounded percentage; the bar's range is set to 0-100.
         /// </summary>
-        private void setProgressBar(int prent, string str2)
+        private void setProgressBar(int percent, string str2)
         {
             
-            xpProgressBar1.Text = str2 + " MB (" + prent + " %)";
+            xpProgressBar1.Text = str2 + " MB (" + percent + " %)";
              
-            xpProgressBar1.Position = prent;
+            xpProgressBar1.Position = percent;
 
         }
 
